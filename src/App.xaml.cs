@@ -143,9 +143,11 @@ namespace EvvaRo.WordBook
         private void Application_UnhandledException(object sender, ApplicationUnhandledExceptionEventArgs e)
         {
             // Unreachable-endpoint and timeout errors show one message and are marked handled, so
-            // the app keeps running. Every other exception stays unhandled.
-            if (e.ExceptionObject is System.ServiceModel.EndpointNotFoundException ||
-                e.ExceptionObject is System.TimeoutException)
+            // the app keeps running. Every other exception stays unhandled. A service call's error
+            // reaches here wrapped, from the Result of its completed event.
+            var error = e.ExceptionObject is System.Reflection.TargetInvocationException ? e.ExceptionObject.InnerException : e.ExceptionObject;
+            if (error is System.ServiceModel.EndpointNotFoundException ||
+                error is System.TimeoutException)
             {
                 MessageBox.Show("无法连接到服务器，请检查你的网络连接");
                 e.Handled = true;

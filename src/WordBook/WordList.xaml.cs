@@ -169,7 +169,7 @@ namespace EvvaRo.WordBook
                         // keeps its old contents.
                         ApplicationVariables.InViewWordList = new List<SWI>(ApplicationVariables.WordList);
                         ApplicationVariables.CurrWordIdx = ApplicationVariables.WordList.IndexOf(originalSelector.SelectedItem as SWI);
-                        firstLetterSelector.SelectedItem = null;
+                        originalSelector.SelectedItem = null;
                         NavigationService.Navigate(new Uri("/WordBook/ViewWord.xaml?type=" + ((Pivot)pivot).SelectedIndex.ToString(), UriKind.Relative));
                     }
                     break;
