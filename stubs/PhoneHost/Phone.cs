@@ -74,24 +74,26 @@ namespace PhoneHost
                 return "";
             var page = (PhoneApplicationPage)app.RootFrame.Content;
             var target = words.Length > 1 ? page.FindName(words[1]) : null;
-            int index;
+            var index = -1;
             var hasIndex = words.Length > 2 && int.TryParse(words[2], out index);
-            index = hasIndex ? int.Parse(words[2]) : -1;
+            var list = target as LongListSelector;
+            var items = list != null ? ItemsOf(list) : new List<object>();
+            var item = hasIndex && index >= 0 && index < items.Count ? items[index] : null;
             switch (words[0])
             {
                 case "show":
                     return Screen();
                 case "tap":
-                    if (target is LongListSelector && hasIndex)
-                        return Do(() => Button(ItemElement((LongListSelector)target, index)).PerformClick());
+                    if (item != null)
+                        return Do(() => ((ButtonBase)list.ItemElement(item)).PerformClick());
                     if (target is ButtonBase)
                         return Do(() => ((ButtonBase)target).PerformClick());
                     if (target is Image)
                         return Do(() => ((Image)target).PerformManipulationStarted());
                     break;
                 case "select":
-                    if (target is LongListSelector && hasIndex)
-                        return Do(() => ((LongListSelector)target).SelectedItem = ItemsOf((LongListSelector)target)[index]);
+                    if (item != null)
+                        return Do(() => list.SelectedItem = item);
                     break;
                 case "swipe":
                     if (target is Pivot && hasIndex)
@@ -258,7 +260,7 @@ namespace PhoneHost
                     if (!list.IsFlatList)
                         text.AppendLine("  -- " + entry);
                     foreach (var item in list.IsFlatList ? new[] { entry } : ((IEnumerable)entry).Cast<object>())
-                        text.AppendLine("  [" + i++ + "] " + Button(ItemElement(list, item)).Content);
+                        text.AppendLine("  [" + i++ + "] " + ((ButtonBase)list.ItemElement(item)).Content);
                 }
             }
             if (frameworkElement is Panel)
@@ -317,21 +319,6 @@ namespace PhoneHost
             foreach (var entry in list.ItemsSource ?? new object[0])
                 items.AddRange(list.IsFlatList ? new[] { entry } : ((IEnumerable)entry).Cast<object>());
             return items;
-        }
-
-        private static FrameworkElement ItemElement(LongListSelector list, int index)
-        {
-            return ItemElement(list, ItemsOf(list)[index]);
-        }
-
-        private static FrameworkElement ItemElement(LongListSelector list, object item)
-        {
-            return list.ItemElement(item);
-        }
-
-        private static ButtonBase Button(FrameworkElement element)
-        {
-            return (ButtonBase)element;
         }
     }
 }
