@@ -133,15 +133,14 @@ namespace EvvaRo.WordBook
 
         /// <summary>
         /// Each value is restored only if its key is present, so missing keys leave the current
-        /// static values as they are. A stored null for CurrUserID makes ToString throw. The
-        /// numeric keys skip null before converting.
+        /// static values as they are. Keys stored as null are skipped too, before converting.
         /// </summary>
         public static void DoRestoreData()
         {
             object obj;
             if (PhoneApplicationService.Current.State.TryGetValue("Cookies", out obj))
                 Cookies = obj as CookieContainer;
-            if (PhoneApplicationService.Current.State.TryGetValue("CurrUserID", out obj))
+            if (PhoneApplicationService.Current.State.TryGetValue("CurrUserID", out obj) && obj != null)
                 CurrUserID = obj.ToString();
             if (PhoneApplicationService.Current.State.TryGetValue("CurrDictType", out obj) && obj != null)
                 CurrDictType = Convert.ToInt32(obj);

@@ -58,6 +58,9 @@ namespace PelreRen.Tests
             {
                 server.Start();
             }
+
+            RunHost("tombstone " + file + "\n", "wordbook=wb1", "dict=4", "phase=0", "list=1");
+            Assert.StartsWith("== /WordBook/WordList.xaml", RunHost("show\n", "resume=" + file));
         }
 
         [Fact]
