@@ -144,7 +144,8 @@ namespace EvvaRo.WordBook
         {
             // Unreachable-endpoint and timeout errors show one message and are marked handled, so
             // the app keeps running. Every other exception stays unhandled. A service call's error
-            // reaches here wrapped, from the Result of its completed event.
+            // reaches here wrapped, from the Result of its completed event, or as it is where a
+            // completed handler throws it.
             var error = e.ExceptionObject is System.Reflection.TargetInvocationException ? e.ExceptionObject.InnerException : e.ExceptionObject;
             if (error is System.ServiceModel.EndpointNotFoundException ||
                 error is System.TimeoutException)

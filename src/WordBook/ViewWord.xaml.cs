@@ -219,8 +219,9 @@ namespace EvvaRo.WordBook
                     {
                         WS_MobileWordBookSoapClient wbClient = new WS_MobileWordBookSoapClient();
                         wbClient.GetExpSentenceByWordCompleted += new EventHandler<GetExpSentenceByWordCompletedEventArgs>(wbClient_GetExpSentenceByWordCompleted);
-                        // The last argument 3 is passed to the service unchanged.
-                        wbClient.GetExpSentenceByWordAsync(this.WordItem.RID, ApplicationVariables.CurrDictType, 3);
+                        // The last argument 3 is passed to the service unchanged. The word goes
+                        // along as the user state, so a reply for an earlier word can be told apart.
+                        wbClient.GetExpSentenceByWordAsync(this.WordItem.RID, ApplicationVariables.CurrDictType, 3, this.WordItem);
                     }
                     break;
                 case 2:
@@ -234,12 +235,12 @@ namespace EvvaRo.WordBook
                             ApplicationVariables.CurrDictType == 12)
                         {
                             wbClient.GetEngExpByWordExCompleted += new EventHandler<GetEngExpByWordExCompletedEventArgs>(wbClient_GetEngExpByWordExCompleted);
-                            wbClient.GetEngExpByWordExAsync(this.WordItem.WID, ApplicationVariables.CurrDictType);
+                            wbClient.GetEngExpByWordExAsync(this.WordItem.WID, ApplicationVariables.CurrDictType, this.WordItem);
                         }
                         else
                         {
                             wbClient.GetEngExpByWordCompleted += new EventHandler<GetEngExpByWordCompletedEventArgs>(wbClient_GetEngExpByWordCompleted);
-                            wbClient.GetEngExpByWordAsync(this.WordItem.W);
+                            wbClient.GetEngExpByWordAsync(this.WordItem.W, this.WordItem);
                         }
                     }
                     break;
@@ -248,6 +249,10 @@ namespace EvvaRo.WordBook
 
         private void wbClient_GetExpSentenceByWordCompleted(object sender, GetExpSentenceByWordCompletedEventArgs args)
         {
+            // A reply for a word that is no longer shown is dropped, so the pane stays unloaded
+            // and fetches again for the current word.
+            if (args.UserState != this.WordItem)
+                return;
             // The capacity is only an initial size, and the builder grows as needed.
             StringBuilder strSB = new StringBuilder(args.Result.Length * 2);
             for (int i = 0; i <= args.Result.Length - 1; i++)
@@ -286,12 +291,15 @@ namespace EvvaRo.WordBook
 
         private void wbClient_GetEngExpByWordCompleted(object sender, GetEngExpByWordCompletedEventArgs args)
         {
-            DisplayEnglishExp(args.Result);
+            // As with the sentences, a reply for a word that is no longer shown is dropped.
+            if (args.UserState == this.WordItem)
+                DisplayEnglishExp(args.Result);
         }
 
         private void wbClient_GetEngExpByWordExCompleted(object sender, GetEngExpByWordExCompletedEventArgs args)
         {
-            DisplayEnglishExp(args.Result);
+            if (args.UserState == this.WordItem)
+                DisplayEnglishExp(args.Result);
         }
 
         /// <summary>
@@ -353,6 +361,13 @@ namespace EvvaRo.WordBook
         private void wbClient_SaveNoteExCompleted(object sender, SaveNoteExCompletedEventArgs args)
         {
             this._progressIndicator.IsIndeterminate = false;
+            // A failed save keeps the cached note and, like a failed read, goes to the app's
+            // handler of unhandled exceptions.
+            if (args.Error != null)
+            {
+                this.btnSaveNote.IsEnabled = true;
+                throw args.Error;
+            }
             // The cached item picks up the note text only after the service call returns.
             this.WordItem.UN = this.newWordNote.Text;
             this.btnSaveNote.IsEnabled = true;
@@ -365,14 +380,20 @@ namespace EvvaRo.WordBook
             wbClient.ChangeFamiliarityCompleted += new EventHandler<AsyncCompletedEventArgs>(wbClient_ChangeFamiliarityCompleted);
             // Each star's XAML Tag is its zero-based index, so tapping f3 stores 2. The value is
             // set locally before the request is sent, and the stars redraw only when the request
-            // completes.
+            // completes. The word and its old value go along, to be put back if the request fails.
+            var previous = Tuple.Create(this.WordItem, this.WordItem.F);
             this.WordItem.F = (Enum_WordFamilarity)Convert.ToInt32((sender as Image).Tag);
-            wbClient.ChangeFamiliarityAsync(this.WordItem.RID, ApplicationVariables.CurrWordBookID, ApplicationVariables.CurrDictType, (int)(this.WordItem.F));
+            wbClient.ChangeFamiliarityAsync(this.WordItem.RID, ApplicationVariables.CurrWordBookID, ApplicationVariables.CurrDictType, (int)(this.WordItem.F), previous);
         }
 
         private void wbClient_ChangeFamiliarityCompleted(object sender, AsyncCompletedEventArgs args)
         {
+            var previous = (Tuple<SWI, Enum_WordFamilarity>)args.UserState;
+            if (args.Error != null)
+                previous.Item1.F = previous.Item2;
             this.RefreshFamiliarity();
+            if (args.Error != null)
+                throw args.Error;
         }
 
         private void btnPlayVoice_Click(object sender, RoutedEventArgs e)

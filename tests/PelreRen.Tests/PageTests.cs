@@ -3,6 +3,7 @@ using System.Net;
 using System.Windows;
 using EvvaRo.WordBook;
 using EvvaRo.WordBook.SelvevanRemote.WordBook;
+using Microsoft.Phone.Controls;
 using Microsoft.Phone.Shell;
 using PhoneHost;
 using Xunit;
@@ -41,6 +42,17 @@ namespace PelreRen.Tests
             Assert.Equal("lblCurrSort: \"" + sort + "\"", Line(screen, "lblCurrSort"));
             Assert.Equal("lblCurrLoc: \"" + location + "\"", Line(screen, "lblCurrLoc"));
             Assert.StartsWith("wordDetailView: panorama \"" + word + "\"", Line(screen, "wordDetailView"));
+        }
+
+        /// <summary>
+        /// Swipes the word view to the pane and presses the app bar button before the pane's reply
+        /// comes, as a user can; the host's commands wait for every reply.
+        /// </summary>
+        private static void SwipeThenMoveBeforeTheReply(int pane, int button)
+        {
+            var page = (PhoneApplicationPage)((App)Application.Current).RootFrame.Content;
+            ((Panorama)page.FindName("wordDetailView")).SelectedIndex = pane;
+            ((ApplicationBarIconButton)page.ApplicationBar.Buttons[button]).PerformClick();
         }
 
         [Fact]
@@ -146,6 +158,11 @@ namespace PelreRen.Tests
             phone.Run("appbar 1");
             phone.Run("appbar 1");
             Assert.Equal("exampleSentence: web page \"(此单词暂无例句)\"", Line(phone.Run("swipe wordDetailView 1"), "exampleSentence"));
+
+            phone.Run("appbar 0");
+            SwipeThenMoveBeforeTheReply(1, 1);
+            phone.Run("swipe wordDetailView 0");
+            Assert.Equal("exampleSentence: web page \"(此单词暂无例句)\"", Line(phone.Run("swipe wordDetailView 1"), "exampleSentence"));
         }
 
         [Fact]
@@ -155,6 +172,10 @@ namespace PelreRen.Tests
             phone.Run("tap originalSelector 5");
             Assert.Equal("englishExp: web page \"<p>1. (adj)saying what you think openly and honestly</p>\"", Line(phone.Run("swipe wordDetailView 2"), "englishExp"));
             phone.Run("appbar 0");
+            Assert.Equal("englishExp: web page \"(此单词暂无英文解释)\"", Line(phone.Run("swipe wordDetailView 2"), "englishExp"));
+            phone.Run("appbar 1");
+            SwipeThenMoveBeforeTheReply(2, 0);
+            phone.Run("swipe wordDetailView 0");
             Assert.Equal("englishExp: web page \"(此单词暂无英文解释)\"", Line(phone.Run("swipe wordDetailView 2"), "englishExp"));
 
             var newGre = new Phone();
@@ -181,6 +202,21 @@ namespace PelreRen.Tests
             var again = new Phone();
             again.Start(List2);
             Assert.Equal("newWordNote: text box \"" + note + "\"", Line(again.Run("tap originalSelector 1"), "newWordNote"));
+
+            again.Run("type newWordNote 未保存");
+            server.Stop();
+            try
+            {
+                screen = again.Run("tap btnSaveNote");
+            }
+            finally
+            {
+                server.Start();
+            }
+            Assert.StartsWith("[message] 无法连接到服务器，请检查你的网络连接\n== ", screen.Replace("\r", ""));
+            Assert.Equal("btnSaveNote: button \"保存注释\"", Line(screen, "btnSaveNote"));
+            again.Run("appbar 0");
+            Assert.Equal("newWordNote: text box \"" + note + "\"", Line(again.Run("appbar 1"), "newWordNote"));
         }
 
         [Fact]
