@@ -19,7 +19,7 @@ namespace EvvaRo.WordBook {
         
         internal Microsoft.Phone.Controls.LongListSelector firstLetterSelector;
         
-        internal Microsoft.Phone.Controls.LongListSelector familiarityrSelector;
+        internal Microsoft.Phone.Controls.LongListSelector familiaritySelector;
         
         private bool _contentLoaded;
         
@@ -38,7 +38,7 @@ namespace EvvaRo.WordBook {
             this.pivot = ((Microsoft.Phone.Controls.LockablePivot)(this.FindName("pivot")));
             this.originalSelector = ((Microsoft.Phone.Controls.LongListSelector)(this.FindName("originalSelector")));
             this.firstLetterSelector = ((Microsoft.Phone.Controls.LongListSelector)(this.FindName("firstLetterSelector")));
-            this.familiarityrSelector = ((Microsoft.Phone.Controls.LongListSelector)(this.FindName("familiarityrSelector")));
+            this.familiaritySelector = ((Microsoft.Phone.Controls.LongListSelector)(this.FindName("familiaritySelector")));
         }
     }
 }

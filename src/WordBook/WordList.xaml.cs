@@ -67,19 +67,19 @@ namespace EvvaRo.WordBook
         private void RebindControl()
         {
             originalSelector.ItemsSource = ApplicationVariables.WordList;
-            var firstLetterGroup = from SWI in ApplicationVariables.WordList
-                                   group SWI by SWI.FirstLetter
+            var firstLetterGroup = from wordItem in ApplicationVariables.WordList
+                                   group wordItem by wordItem.FirstLetter
                                        into c
                                        orderby c.Key
                                        select new Group<SWI>(c.Key, c);
             firstLetterSelector.ItemsSource = firstLetterGroup;
 
-            var familiarGroup = from SWI in ApplicationVariables.WordList
-                                group SWI by SWI.F
+            var familiarGroup = from wordItem in ApplicationVariables.WordList
+                                group wordItem by wordItem.F
                                     into c
                                     orderby c.Key
                                     select new FGroup<SWI>(c.Key, c);
-            familiarityrSelector.ItemsSource = familiarGroup;
+            familiaritySelector.ItemsSource = familiarGroup;
         }
         #endregion
 
@@ -194,9 +194,9 @@ namespace EvvaRo.WordBook
                     }
                     break;
                 case 2:
-                    if (familiarityrSelector.SelectedItem != null)
+                    if (familiaritySelector.SelectedItem != null)
                     {
-                        var curr = familiarityrSelector.SelectedItem as SWI;
+                        var curr = familiaritySelector.SelectedItem as SWI;
                         ApplicationVariables.InViewWordList.Clear();
                         foreach (var wordItem in ApplicationVariables.WordList)
                         {
@@ -207,7 +207,7 @@ namespace EvvaRo.WordBook
                                 ApplicationVariables.InViewWordList.Add(wordItem);
                             }
                         }
-                        familiarityrSelector.SelectedItem = null;
+                        familiaritySelector.SelectedItem = null;
                         NavigationService.Navigate(new Uri("/WordBook/ViewWord.xaml?type=" + ((Pivot)pivot).SelectedIndex.ToString() + "&extra=" + curr.GetF, UriKind.Relative));
                     }
                     break;

@@ -72,7 +72,7 @@ namespace PelreRen.Tests
             Assert.Equal("listNum: \"TOEFL词汇书   List  1\"", Line(screen, "listNum"));
             Assert.Equal(new[] { "[0] abandon", "[1] ability", "[2] absorb", "[3] bachelor", "[4] banish", "[5] candid", "[6] cater" }, Items(screen, "originalSelector"));
             Assert.Equal(new[] { "-- A", "[0] abandon", "[1] ability", "[2] absorb", "-- B", "[3] bachelor", "[4] banish", "-- C", "[5] candid", "[6] cater" }, Items(screen, "firstLetterSelector"));
-            Assert.Equal(List1Familiarity, Items(screen, "familiarityrSelector"));
+            Assert.Equal(List1Familiarity, Items(screen, "familiaritySelector"));
 
             phone.Run("tap originalSelector 0");
             server.Stop();
@@ -85,7 +85,7 @@ namespace PelreRen.Tests
                 server.Start();
             }
             Assert.DoesNotContain("[message]", screen);
-            Assert.Equal(List1Familiarity, Items(screen, "familiarityrSelector"));
+            Assert.Equal(List1Familiarity, Items(screen, "familiaritySelector"));
         }
 
         [Fact]
@@ -106,9 +106,9 @@ namespace PelreRen.Tests
             phone.Run("back");
 
             phone.Run("swipe pivot 2");
-            AssertOpened(phone.Run("tap familiarityrSelector 2"), "查看熟练度为[不认识]的单词: ", "3 / 4", "candid");
+            AssertOpened(phone.Run("tap familiaritySelector 2"), "查看熟练度为[不认识]的单词: ", "3 / 4", "candid");
             phone.Run("back");
-            AssertOpened(phone.Run("select familiarityrSelector 6"), "查看熟练度为[熟悉]的单词: ", "1 / 1", "bachelor");
+            AssertOpened(phone.Run("select familiaritySelector 6"), "查看熟练度为[熟悉]的单词: ", "1 / 1", "bachelor");
         }
 
         [Fact]
@@ -229,8 +229,8 @@ namespace PelreRen.Tests
             Assert.Equal("f5: image emptystar.png", Line(screen, "f5"));
             Assert.Equal("txtFamiliarityName: \"熟悉\"", Line(screen, "txtFamiliarityName"));
             var grouped = new[] { "-- 不认识", "[0] eloquent", "-- 熟悉", "[1] dwell" };
-            Assert.Equal(grouped, Items(phone.Run("back"), "familiarityrSelector"));
-            Assert.Equal(grouped, Items(new Phone().Start(List2), "familiarityrSelector"));
+            Assert.Equal(grouped, Items(phone.Run("back"), "familiaritySelector"));
+            Assert.Equal(grouped, Items(new Phone().Start(List2), "familiaritySelector"));
         }
 
         [Fact]
