@@ -87,7 +87,6 @@ namespace EvvaRo.WordBook
             // NavigateToString below reloads wordSpeech, so the flag must drop back to false.
             // Otherwise DisplayCurrWord would call InvokeScript on a page that has not loaded yet.
             webBrowserLoaded = false;
-            var query = NavigationContext.QueryString;
             // The "type" query key must be present, because the dictionary indexer throws when it
             // is missing. Any value other than 0, 1 or 2 leaves lblCurrSort unchanged.
             switch (NavigationContext.QueryString["type"])
@@ -143,8 +142,8 @@ namespace EvvaRo.WordBook
         {
             // Every new word opens on the basic pane.
             wordDetailView.DefaultItem = basic;
-            (ApplicationBar.Buttons[0] as ApplicationBarIconButton).IsEnabled = ApplicationVariables.CurrWordIdx <= 0 ? false : true;
-            (ApplicationBar.Buttons[1] as ApplicationBarIconButton).IsEnabled = ApplicationVariables.CurrWordIdx >= ApplicationVariables.InViewWordList.Count - 1 ? false : true;
+            (ApplicationBar.Buttons[0] as ApplicationBarIconButton).IsEnabled = ApplicationVariables.CurrWordIdx > 0;
+            (ApplicationBar.Buttons[1] as ApplicationBarIconButton).IsEnabled = ApplicationVariables.CurrWordIdx < ApplicationVariables.InViewWordList.Count - 1;
             // The WordItem setter also retitles the panorama with the new word.
             this.WordItem = ApplicationVariables.InViewWordList[ApplicationVariables.CurrWordIdx];
             // The star bitmaps are created once on first display and reused for every later word.

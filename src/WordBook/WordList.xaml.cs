@@ -105,7 +105,7 @@ namespace EvvaRo.WordBook
         /// </summary>
         private void btnViewWord_Click(object sender, RoutedEventArgs e)
         {
-            switch (((Pivot)pivot).SelectedIndex)
+            switch (pivot.SelectedIndex)
             {
                 case 0 :
                     ApplicationVariables.InViewWordList.Clear();
@@ -114,7 +114,7 @@ namespace EvvaRo.WordBook
                     // in WordList. It returns -1 if it is not there.
                     ApplicationVariables.CurrWordIdx = ApplicationVariables.WordList.IndexOf((e.OriginalSource as HyperlinkButton).DataContext as SWI);
                     firstLetterSelector.SelectedItem = null;
-                    NavigationService.Navigate(new Uri("/WordBook/ViewWord.xaml?type=" + ((Pivot)pivot).SelectedIndex.ToString(), UriKind.Relative));
+                    NavigationService.Navigate(new Uri("/WordBook/ViewWord.xaml?type=" + pivot.SelectedIndex.ToString(), UriKind.Relative));
                     break;
                 case 1 :
                     var curr = (e.OriginalSource as HyperlinkButton).DataContext as SWI;
@@ -133,7 +133,7 @@ namespace EvvaRo.WordBook
                     }
                     // The group key goes into the query string, so the detail page can rebuild or
                     // label the same subset.
-                    NavigationService.Navigate(new Uri("/WordBook/ViewWord.xaml?type=" + ((Pivot)pivot).SelectedIndex.ToString() + "&extra=" + curr.FirstLetter, UriKind.Relative));
+                    NavigationService.Navigate(new Uri("/WordBook/ViewWord.xaml?type=" + pivot.SelectedIndex.ToString() + "&extra=" + curr.FirstLetter, UriKind.Relative));
                     break;
                 case 2:
                     var curr2 = (e.OriginalSource as HyperlinkButton).DataContext as SWI;
@@ -147,7 +147,7 @@ namespace EvvaRo.WordBook
                             ApplicationVariables.InViewWordList.Add(wordItem);
                         }
                     }
-                    NavigationService.Navigate(new Uri("/WordBook/ViewWord.xaml?type=" + ((Pivot)pivot).SelectedIndex.ToString() + "&extra=" + curr2.GetF, UriKind.Relative));
+                    NavigationService.Navigate(new Uri("/WordBook/ViewWord.xaml?type=" + pivot.SelectedIndex.ToString() + "&extra=" + curr2.GetF, UriKind.Relative));
                     break;
             }
         }
@@ -159,7 +159,7 @@ namespace EvvaRo.WordBook
         /// </summary>
         private void selector_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            switch (((Pivot)pivot).SelectedIndex)
+            switch (pivot.SelectedIndex)
             {
                 case 0:
                     if (originalSelector.SelectedItem != null)
@@ -170,7 +170,7 @@ namespace EvvaRo.WordBook
                         ApplicationVariables.InViewWordList = new List<SWI>(ApplicationVariables.WordList);
                         ApplicationVariables.CurrWordIdx = ApplicationVariables.WordList.IndexOf(originalSelector.SelectedItem as SWI);
                         originalSelector.SelectedItem = null;
-                        NavigationService.Navigate(new Uri("/WordBook/ViewWord.xaml?type=" + ((Pivot)pivot).SelectedIndex.ToString(), UriKind.Relative));
+                        NavigationService.Navigate(new Uri("/WordBook/ViewWord.xaml?type=" + pivot.SelectedIndex.ToString(), UriKind.Relative));
                     }
                     break;
                 case 1:
@@ -190,7 +190,7 @@ namespace EvvaRo.WordBook
                         // Setting SelectedItem to null raises this handler again. The null checks
                         // make that second call do nothing.
                         firstLetterSelector.SelectedItem = null;
-                        NavigationService.Navigate(new Uri("/WordBook/ViewWord.xaml?type=" + ((Pivot)pivot).SelectedIndex.ToString() + "&extra=" + curr.FirstLetter, UriKind.Relative));
+                        NavigationService.Navigate(new Uri("/WordBook/ViewWord.xaml?type=" + pivot.SelectedIndex.ToString() + "&extra=" + curr.FirstLetter, UriKind.Relative));
                     }
                     break;
                 case 2:
@@ -208,7 +208,7 @@ namespace EvvaRo.WordBook
                             }
                         }
                         familiaritySelector.SelectedItem = null;
-                        NavigationService.Navigate(new Uri("/WordBook/ViewWord.xaml?type=" + ((Pivot)pivot).SelectedIndex.ToString() + "&extra=" + curr.GetF, UriKind.Relative));
+                        NavigationService.Navigate(new Uri("/WordBook/ViewWord.xaml?type=" + pivot.SelectedIndex.ToString() + "&extra=" + curr.GetF, UriKind.Relative));
                     }
                     break;
             }
