@@ -10,7 +10,7 @@ using Xunit;
 
 namespace PelreRen.Tests
 {
-    /// <summary>The page jobs, started and driven as the phone host does it.</summary>
+    /// <summary>The two pages, started and driven as the phone host does it.</summary>
     public class PageTests : IClassFixture<ServerFixture>
     {
         internal static readonly string[] List1 = { "user=u1", "wordbook=wb1", "dict=4", "phase=0", "list=1" };
